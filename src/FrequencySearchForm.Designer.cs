@@ -125,7 +125,6 @@ namespace DalvoTra
             // FreqSearchButton
             // 
             this.FreqSearchButton.AutoEllipsis = true;
-            this.FreqSearchButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.FreqSearchButton.Location = new System.Drawing.Point(329, 106);
             this.FreqSearchButton.Name = "FreqSearchButton";
             this.FreqSearchButton.Size = new System.Drawing.Size(75, 23);

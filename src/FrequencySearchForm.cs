@@ -36,8 +36,7 @@ namespace DalvoTra
             statesList_Validating(statesList, stateCheck);
             if (stateCheck.Cancel)
             {
-                // Keeps the dialog open; the button's DialogResult.OK would otherwise close it.
-                DialogResult = DialogResult.None;
+                // DialogResult stays None, which keeps the dialog open.
                 return;
             }
 
@@ -51,6 +50,8 @@ namespace DalvoTra
             // Convert uses the current culture, so input already accepted by float.TryParse, which
             // also uses the current culture, should convert here too.
             fltFrequency = Convert.ToSingle(theFrequency);
+            // Set here rather than on the button: Mono closes a modal form as soon as it is set.
+            DialogResult = DialogResult.OK;
         }
         //this is the function that executes if the cancel button is pressed
         private void cancelButton_Click(object sender, EventArgs e)
