@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +46,15 @@ namespace DalvoTra.Tests
         public static T Get<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        // Typed keys: each goes to the box as a WM_CHAR message, so the box's CharacterCasing applies as it does to a keyboard.
+        public static void Type(TextBox box, string keys)
+        {
+            box.Focus();
+            MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char key in keys)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
         }
 
         // A click moves the focus first, which validates the control it leaves; the click happens only if the focus moved.
