@@ -130,6 +130,7 @@ namespace DalvoTra
             this.CityEdit.Name = "CityEdit";
             this.CityEdit.Size = new System.Drawing.Size(292, 22);
             this.CityEdit.TabIndex = 0;
+            this.CityEdit.Validating += new System.ComponentModel.CancelEventHandler(this.CityEdit_Validating);
             // 
             // servicesList
             // 
@@ -173,7 +174,6 @@ namespace DalvoTra
             // 
             // CityServiceSearchButton
             // 
-            this.CityServiceSearchButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.CityServiceSearchButton.Enabled = false;
             this.CityServiceSearchButton.Location = new System.Drawing.Point(370, 203);
             this.CityServiceSearchButton.Name = "CityServiceSearchButton";

@@ -32,9 +32,7 @@ namespace DalvoTra
             servicesList_Validating(servicesList, serviceCheck);
             if (serviceCheck.Cancel)
             {
-                // The Search button carries DialogResult.OK, so the form would close on click;
-                // resetting to None keeps the dialog open after the warning.
-                DialogResult = DialogResult.None;
+                // DialogResult stays None, which keeps the dialog open after the warning.
                 return;
             }
             
@@ -44,6 +42,8 @@ namespace DalvoTra
             theService = servicesList.SelectedItem.ToString().Substring(0,2);
             //get state to search in
             theState = stateList.SelectedItem.ToString().Substring(0, 2);
+            // Set here rather than on the button: Mono closes a modal form as soon as it is set.
+            DialogResult = DialogResult.OK;
             
         }
 
