@@ -185,6 +185,7 @@ namespace DalvoTra
             // 
             // cancelButton
             // 
+            this.cancelButton.CausesValidation = false;
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cancelButton.Location = new System.Drawing.Point(370, 232);
             this.cancelButton.Name = "cancelButton";

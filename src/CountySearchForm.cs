@@ -125,6 +125,7 @@ namespace DalvoTra {
             // 
             // CountyCancelButton
             // 
+            this.CountyCancelButton.CausesValidation = false;
             this.CountyCancelButton.DialogResult = DialogResult.Cancel;
             this.CountyCancelButton.Location = new Point(371, 134);
             this.CountyCancelButton.Name = "CountyCancelButton";

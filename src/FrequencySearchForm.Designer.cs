@@ -136,6 +136,7 @@ namespace DalvoTra
             // cancelButton
             // 
             this.cancelButton.AutoEllipsis = true;
+            this.cancelButton.CausesValidation = false;
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cancelButton.Location = new System.Drawing.Point(329, 135);
             this.cancelButton.Name = "cancelButton";
