@@ -17,7 +17,7 @@ namespace DalvoTra
         {
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.statesList = new System.Windows.Forms.Label();
+            this.statesListLabel = new System.Windows.Forms.Label();
             this.stateList = new System.Windows.Forms.ListBox();
             this.CityEdit = new System.Windows.Forms.TextBox();
             this.servicesList = new System.Windows.Forms.ListBox();
@@ -44,14 +44,14 @@ namespace DalvoTra
             this.label2.TabIndex = 6;
             this.label2.Text = "Services:";
             // 
-            // statesList
+            // statesListLabel
             // 
-            this.statesList.AutoSize = true;
-            this.statesList.Location = new System.Drawing.Point(18, 171);
-            this.statesList.Name = "statesList";
-            this.statesList.Size = new System.Drawing.Size(40, 13);
-            this.statesList.TabIndex = 7;
-            this.statesList.Text = "States:";
+            this.statesListLabel.AutoSize = true;
+            this.statesListLabel.Location = new System.Drawing.Point(18, 171);
+            this.statesListLabel.Name = "statesListLabel";
+            this.statesListLabel.Size = new System.Drawing.Size(40, 13);
+            this.statesListLabel.TabIndex = 7;
+            this.statesListLabel.Text = "States:";
             // 
             // stateList
             // 
@@ -221,7 +221,7 @@ namespace DalvoTra
             this.Controls.Add(this.servicesList);
             this.Controls.Add(this.CityEdit);
             this.Controls.Add(this.stateList);
-            this.Controls.Add(this.statesList);
+            this.Controls.Add(this.statesListLabel);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Name = "CityServiceSearchForm";
@@ -233,7 +233,7 @@ namespace DalvoTra
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label statesList;
+        private System.Windows.Forms.Label statesListLabel;
         private System.Windows.Forms.ListBox stateList;
         private System.Windows.Forms.TextBox CityEdit;
         private System.Windows.Forms.ListBox servicesList;
