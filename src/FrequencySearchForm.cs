@@ -79,7 +79,7 @@ namespace DalvoTra
             else
             {
                 //if no period is in the freqency entered the return an error message
-                if(!(frequency.Contains(".") == true))
+                if(!frequency.Contains("."))
                 {
                     string prompt;
                     prompt = "You did not enter a decimal point in your frequency.\nYou must enter a decimal point in the frequency in order for it to be valid.\n" +
@@ -97,7 +97,7 @@ namespace DalvoTra
                 if (!float.TryParse(frequency, out enteredFrequency) || enteredFrequency < 25 || enteredFrequency > 1300)
                 {
                     string prompt;
-                    prompt = "Your entered the frequency " + frequency.ToString() + ". This is an invalid frequency.\nValid frequencies are between 25.0000 and 1300.0000 Mhz.";
+                    prompt = "Your entered the frequency " + frequency + ". This is an invalid frequency.\nValid frequencies are between 25.0000 and 1300.0000 Mhz.";
                     MessageBox.Show(prompt, "Bandwatch's Public Safety Database",
                                             MessageBoxButtons.OK,
                MessageBoxIcon.Error);
