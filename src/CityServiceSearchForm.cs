@@ -84,8 +84,7 @@ namespace DalvoTra
         private void servicesList_Validating(object sender, CancelEventArgs e)
         {
             // SelectedIndex is -1 when nothing is picked, which is the only case rejected here.
-            int selectedIndex = servicesList.SelectedIndex;
-            if (selectedIndex < 0)
+            if (servicesList.SelectedIndex < 0)
             {
 
                 
@@ -112,8 +111,7 @@ namespace DalvoTra
         {
             // The Search button starts disabled and is enabled only by a state selection, so by
             // the time it is clicked a state has normally been chosen.
-            int selectedIndex = stateList.SelectedIndex;
-            if (selectedIndex < 0)
+            if (stateList.SelectedIndex < 0)
             {
                 
                     string prompt;

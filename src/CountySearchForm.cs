@@ -212,10 +212,10 @@ namespace DalvoTra {
         }
 
         private void theCountyEdit_Validating(object sender, CancelEventArgs e) {
-            String temp = theCountyEdit.Text;
+            String county = theCountyEdit.Text;
             
             // Only an empty box is refused. A name of spaces passes this check.
-            if (temp.Length == 0) {
+            if (county.Length == 0) {
                 String msg = "You did not enter a county name to search for.\n"
                     + "Please enter a county name.";
                 MessageBox.Show(msg, "Fabrikam's Public Safety Database", 
@@ -231,10 +231,8 @@ namespace DalvoTra {
         }
 
         private void statesList_Validating(object sender, CancelEventArgs e) {
-            int selectedIndex = statesList.SelectedIndex;
-            
             // SelectedIndex is -1 while nothing is picked.
-            if (selectedIndex < 0) {
+            if (statesList.SelectedIndex < 0) {
                 String msg = "Your did not pick a state to search in.\n"
                     + "Please pick a state and try your search again.";
                 MessageBox.Show(msg, "Fabrikam's Public Safety Database",

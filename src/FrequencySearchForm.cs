@@ -119,8 +119,7 @@ namespace DalvoTra
         private void statesList_Validating(object sender, CancelEventArgs e)
         {
             // SelectedIndex is -1 when no state is chosen; that is the only case rejected.
-            int selectedIndex = statesList.SelectedIndex;
-            if (selectedIndex < 0)
+            if (statesList.SelectedIndex < 0)
             {
 
                 string prompt;
